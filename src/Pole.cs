@@ -1,0 +1,6 @@
+namespace GALMEZA
+{
+    class Pole : Plo4a
+    {
+    }
+}

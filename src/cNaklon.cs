@@ -1,0 +1,6 @@
+namespace GALMEZA
+{
+    class cNaklon : Plo4a
+    {
+    }
+}
