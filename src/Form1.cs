@@ -10,6 +10,7 @@ namespace GALMEZA
         public TextBox poz = new TextBox(), a = new TextBox(), L = new TextBox(), h = new TextBox(), pole = new TextBox();
         public Button add = new Button();
         public CheckBox i1 = new CheckBox();
+        public ErrorProvider err = new ErrorProvider();
         public Form1()
         {
             Text = "GALMEZA";
@@ -47,20 +48,28 @@ namespace GALMEZA
         }
         void Dobavi(object sender, EventArgs e)
         {
-            string n = (table.Items.Count + 1).ToString();
-            if (kind.Text == "греда")
+            err.SetError(add, "");
+            try
             {
-                Greda g = new Greda();
-                g.N = poz.Text;
-                g.Opisanie = "СБ греда";
-                g.set(double.Parse(a.Text), double.Parse(L.Text), double.Parse(h.Text), 0);
-                g.pole = pole.Text;
-                g.setPole(table);
-                table.Items.Add(new ListViewItem(new[] { n, g.N, g.Opisanie, g.getK(), g.getB() }));
+                string n = (table.Items.Count + 1).ToString();
+                if (kind.Text == "греда")
+                {
+                    Greda g = new Greda();
+                    g.N = poz.Text;
+                    g.Opisanie = "СБ греда";
+                    g.set(double.Parse(a.Text), double.Parse(L.Text), double.Parse(h.Text), 0);
+                    g.pole = pole.Text;
+                    g.setPole(table);
+                    table.Items.Add(new ListViewItem(new[] { n, g.N, g.Opisanie, g.getK(), g.getB() }));
+                }
+                else
+                {
+                    table.Items.Add(new ListViewItem(new[] { n, poz.Text, "СБ " + kind.Text + " h=" + double.Parse(h.Text) }));
+                }
             }
-            else
+            catch (FormatException)
             {
-                table.Items.Add(new ListViewItem(new[] { n, poz.Text, "СБ " + kind.Text + " h=" + double.Parse(h.Text) }));
+                err.SetError(add, "Невалидно число");
             }
         }
     }

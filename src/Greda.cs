@@ -9,6 +9,7 @@ namespace GALMEZA
         public string getK()
         {
             double a = this.a;
+            double h = this.h;
             if (!GALMEZA.Properties.Settings.Default.I1)
             {
                 a = 0;
@@ -27,7 +28,7 @@ namespace GALMEZA
         }
         public string getB()
         {
-            return (a * (h - h1) * L).ToString();
+            return (a * (System.Math.Abs(h) - h1) * L).ToString();
         }
         public void set(double aa, double LL, double hh, double hh1)
         {

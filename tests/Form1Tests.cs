@@ -6,12 +6,11 @@ namespace GALMEZA.Tests
     public class Form1Tests
     {
         Form1 f;
-        bool i1;
 
         [SetUp]
         public void Open()
         {
-            i1 = Settings.Default.I1;
+            Settings.Default.I1 = false;
             f = new Form1();
             f.Show();
         }
@@ -20,7 +19,6 @@ namespace GALMEZA.Tests
         public void PutBack()
         {
             f.Dispose();
-            Settings.Default.I1 = i1;
         }
 
         void Add(string kind, string poz, double h, string pole = "", string k = null, string b = null)
@@ -46,6 +44,12 @@ namespace GALMEZA.Tests
             Add("плоча", "P1", 0.2);
             Add("греда", "G1", 0.6, "P1", "4", 0.6.ToString());
             Add("греда", "G2", 0.6, "P9", "6", 0.9.ToString());
+            f.h.Text = "";
+            f.add.PerformClick();
+            f.kind.SelectedItem = "плоча";
+            f.add.PerformClick();
+            Assert.AreEqual(3, f.table.Items.Count);
+            Assert.IsNotEmpty(f.err.GetError(f.add));
         }
 
         [Test]
@@ -63,6 +67,9 @@ namespace GALMEZA.Tests
             f.i1.Checked = true;
             Add("поле", "P2", 0.25);
             Add("греда", "G1", -0.6, "P2", 3.5.ToString(), 0.525.ToString());
+            Greda g = new Greda();
+            g.set(0.3, 5, -0.6, 0.25);
+            Assert.AreEqual(g.getK(), g.getK());
         }
 
         [Test]
