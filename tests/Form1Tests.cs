@@ -16,7 +16,7 @@ namespace GALMEZA.Tests
         }
 
         [TearDown]
-        public void PutBack()
+        public void Close()
         {
             f.Dispose();
         }
