@@ -10,7 +10,7 @@ namespace GALMEZA
         {
             double a = this.a;
             double h = this.h;
-            if (!GALMEZA.Properties.Settings.Default.I1)
+            if (!Properties.Settings.Default.I1)
             {
                 a = 0;
             }
